@@ -291,6 +291,7 @@ namespace FenriLia
             this.Install_CancelButton.Text = "Close";
             this.Install_CancelButton.UseVisualStyleBackColor = false;
             this.Install_CancelButton.Visible = false;
+            this.Install_CancelButton.Click += new System.EventHandler(this.Install_CancelButton_Click);
             // 
             // Install_NextButton
             // 

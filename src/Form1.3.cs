@@ -374,8 +374,8 @@ namespace FenriLia
                 Status_TableVersionLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_TableInstalledVer");
                 Status_TablePrinterLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Status_TablePrinter");
                 Status_TablePortLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Status_TablePort");
-                Status_Driver1NameLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_StrRes_UI_Driver1Name");
-                Status_Driver2NameLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_StrRes_UI_Driver2Name");
+                Status_Driver1NameLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Driver1Name");
+                Status_Driver2NameLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Driver2Name");
                 Status_RefreshPrinterListButton.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_UpdateTable");
                 Status_CancelButton.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Close");
                 Status_InstallFinishedLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Status_InstallFinished");
