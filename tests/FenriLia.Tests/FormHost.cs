@@ -154,8 +154,11 @@ namespace FenriLia.Tests
         public void Dispose()
         {
             MessageBoxCloser.Stop();
-            Form.Close();
-            Form.Dispose();
+            if (!Form.IsDisposed)
+            {
+                Form.Close();
+                Form.Dispose();
+            }
             Application.DoEvents();
             MessageBoxCloser.Dispose();
             RemoveSampleCertificates();
