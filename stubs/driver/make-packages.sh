@@ -42,18 +42,18 @@ authorityKeyIdentifier = keyid:always
 CNF
 
 q() { "$@" > log.txt 2>&1 || { cat log.txt >&2; echo "failed: $*" >&2; exit 1; }; }
-O="/O=ZENDANEX Sample"
+O="/O=ZENDANEX Sample"  # DN order O, CN: shown as "CN=..., O=ZENDANEX Sample"
 # root CA (self-signed)
 q openssl req -x509 -config ca.cnf -extensions v3_root -newkey rsa:2048 -nodes -sha256 -days 3650 \
-    -keyout root.key -out root.pem -subj "/CN=ZENDANEX Sample Root CA$O" -set_serial 0x1001
+    -keyout root.key -out root.pem -subj "$O/CN=ZENDANEX Sample Root CA" -set_serial 0x1001
 # intermediate CA signed by the root
 q openssl req -new -config ca.cnf -newkey rsa:2048 -nodes -keyout inter.key -out inter.csr \
-    -subj "/CN=ZENDANEX Sample Intermediate CA$O"
+    -subj "$O/CN=ZENDANEX Sample Intermediate CA"
 q openssl x509 -req -in inter.csr -CA root.pem -CAkey root.key -set_serial 0x2001 -days 3650 -sha256 \
     -extfile ca.cnf -extensions v3_intermediate -out inter.pem
 # code-signing leaf signed by the intermediate
 q openssl req -new -config ca.cnf -newkey rsa:2048 -nodes -keyout leaf.key -out leaf.csr \
-    -subj "/CN=ZENDANEX Sample Publisher$O"
+    -subj "$O/CN=ZENDANEX Sample Publisher"
 q openssl x509 -req -in leaf.csr -CA inter.pem -CAkey inter.key -set_serial 0x3001 -days 1825 -sha256 \
     -extfile ca.cnf -extensions v3_leaf -out leaf.pem
 q openssl verify -CAfile root.pem -untrusted inter.pem leaf.pem
