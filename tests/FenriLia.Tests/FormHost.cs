@@ -131,7 +131,8 @@ namespace FenriLia.Tests
             {
                 X509Store MyStore = new X509Store(MyName, StoreLocation.LocalMachine);
                 MyStore.Open(OpenFlags.ReadWrite);
-                foreach (X509Certificate2 MyCertificate in MyStore.Certificates)
+                // A copy: Mono's store collection changes under Remove
+                foreach (X509Certificate2 MyCertificate in new X509Certificate2Collection(MyStore.Certificates))
                 {
                     if (MyCertificate.Subject.Contains("ZENDANEX Sample"))
                     {
