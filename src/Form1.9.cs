@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -6,8 +7,162 @@ namespace FenriLia
 {
     public partial class Form1 : Form
     {
-        // Silent install from the command line (issue 7): returns the exit code
-        public int SilentDriver_Main(String[] param_Args) { throw new NotImplementedException(); }
+        //
+        //  Function:   SilentDriver_Main
+        //
+        //  Parameters:
+        //		[in]
+        //			param_Args		                /model=<n> [/port=<port name>] [/ip=<IPv4 address>]
+        //			                                [/cert=<certificate file>] [/addprinter] [/autoclose]
+        //
+        //  Return value:
+        //          0           installed
+        //          1           a step failed
+        //          2           missing or wrong arguments (help shown, nothing installed)
+        //
+        //  Description:
+        //          Silent install without the window (g_SilentInstall set, Form1_Load not run):
+        //          unpack, publish the certificates, install the driver, and with /addprinter
+        //          create the Standard TCP/IP port and add the printer; each step to the console.
+        //
+        public unsafe int SilentDriver_Main(String[] param_Args)
+        {
+            int intExitCode = 1;
+            int intModelNumber = 0;
+            bool blnArgumentsOK = true;
+            System.Net.IPAddress MyIPAddress;
+
+            UI_SelectedLanguage = UI_GetStartLanguage();
+            SilentDriver_DriverNameStr = "";
+            SilentDriver_PrinterPortNameStr = "";
+            SilentDriver_EthIPAddressStr = "";
+            SilentDriver_CertificateFullPath = "";
+            SilentDriver_AutoCloseConsole = 0;
+            SilentDriver_AddPrinter = 0;
+            foreach (String strArg in param_Args)
+            {
+                String strOption = (strArg.IndexOf('=') < 0) ? strArg.ToLowerInvariant() : strArg.Substring(0, strArg.IndexOf('=') + 1).ToLowerInvariant();
+                String strValue = (strArg.IndexOf('=') < 0) ? "" : strArg.Substring(strArg.IndexOf('=') + 1);
+                if (strOption == "/model=" && int.TryParse(strValue, out intModelNumber) && intModelNumber >= 1 && intModelNumber <= 4)
+                {
+                    SilentDriver_DriverNameStr = "ZENDANEX IDP210" + intModelNumber + " BDR";
+                }
+                else if (strOption == "/port=" && strValue != "")
+                {
+                    SilentDriver_PrinterPortNameStr = strValue;
+                }
+                else if (strOption == "/ip=" && System.Net.IPAddress.TryParse(strValue, out MyIPAddress) &&
+                         MyIPAddress.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork && strValue.Split('.').Length == 4)
+                {
+                    SilentDriver_EthIPAddressStr = strValue;
+                }
+                else if (strOption == "/cert=" && strValue != "")
+                {
+                    SilentDriver_CertificateFullPath = Path.GetFullPath(strValue);
+                }
+                else if (strOption == "/addprinter")
+                {
+                    SilentDriver_AddPrinter = 1;
+                }
+                else if (strOption == "/autoclose")
+                {
+                    SilentDriver_AutoCloseConsole = 1;
+                }
+                else
+                {
+                    blnArgumentsOK = false;
+                }
+            }
+            if ((blnArgumentsOK == false) || (SilentDriver_DriverNameStr == "") ||
+                ((SilentDriver_AddPrinter != 0) && ((SilentDriver_PrinterPortNameStr == "") || (SilentDriver_EthIPAddressStr == ""))))
+            {
+                SilentDriver_HelpMenu();
+                return 2;
+            }
+
+            // All four models are in Driver 1's package
+            Module1.DRIVER_PACKAGE_INSTALL_INFO* MyInfo = (Module1.DRIVER_PACKAGE_INSTALL_INFO*)Marshal.AllocHGlobal(sizeof(Module1.DRIVER_PACKAGE_INSTALL_INFO));
+            try
+            {
+                Console.WriteLine(SilentDriver_DriverNameStr);
+                Console.Write("   " + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Unpacking") + " ... ");
+                if (SilentDriver_WriteResult((UI_UnpackDriverPackage(0, SilentDriver_DriverNameStr, MyInfo) != 0) ? 0 : 2))
+                {
+                    // The certificate file given, else the package's catalog
+                    if (SilentDriver_CertificateFullPath == "")
+                    {
+                        SilentDriver_CertificateFullPath = new String(MyInfo->szCatalogFile);
+                    }
+                    UI_CopyManagedStringToWcharArray(SilentDriver_CertificateFullPath, MyInfo->szCatalogFile);
+                    if (SilentDriver_PublishCertificate(MyInfo) == 0)
+                    {
+                        Console.Write("   " + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert") + " ... ");
+                        SilentDriver_WriteResult(1);
+                    }
+                    else
+                    {
+                        Console.Write("   " + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingDriver") + " ... ");
+                        if (SilentDriver_WriteResult(UI_InstallDriverPackage(MyInfo)))
+                        {
+                            intExitCode = 0;
+                            if (SilentDriver_AddPrinter != 0)
+                            {
+                                Console.Write("   " + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_AddingPort") + " " + SilentDriver_PrinterPortNameStr + " (" + SilentDriver_EthIPAddressStr + ") ... ");
+                                intExitCode = 1;
+                                if (SilentDriver_WriteResult(UI_AddStandardTCPIPPort(SilentDriver_PrinterPortNameStr, SilentDriver_EthIPAddressStr)))
+                                {
+                                    Console.Write("   " + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_AddingPrinter") + " " + SilentDriver_DriverNameStr + " ... ");
+                                    intExitCode = SilentDriver_WriteResult(UI_AddPrinterOnPort(SilentDriver_DriverNameStr, SilentDriver_DriverNameStr, SilentDriver_PrinterPortNameStr)) ? 0 : 1;
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                intExitCode = 1;
+                Console.WriteLine("\n************ " + "ERROR: **********\n" + ex.Message);
+            }
+            finally
+            {
+                UI_DeleteDriverUnpackFolder(new String(MyInfo->szUnpackFolder));
+                Marshal.FreeHGlobal((IntPtr)MyInfo);
+            }
+
+            if (SilentDriver_AutoCloseConsole == 0)
+            {
+                Console.WriteLine("\n" + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_SilentDriver_PressExitKey"));
+                Console.ReadKey();
+            }
+            return intExitCode;
+        }
+
+        //
+        //  Function:   SilentDriver_WriteResult
+        //
+        //  Parameters:
+        //		[in]
+        //			param_ErrorCode		            0: the step succeeded, else its error code
+        //
+        //  Return value:
+        //          true when the step succeeded
+        //
+        //  Description:
+        //          Ends the console line of a step with its result.
+        //
+        private bool SilentDriver_WriteResult(int param_ErrorCode)
+        {
+            if (param_ErrorCode == 0)
+            {
+                Console.WriteLine(UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Result_OK"));
+            }
+            else
+            {
+                Console.WriteLine(UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Result_Failed") + String.Format(" (0x{0:X8})", param_ErrorCode));
+            }
+            return (param_ErrorCode == 0);
+        }
 
         //
         //  Function:   UI_AddStandardTCPIPPort
