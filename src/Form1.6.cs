@@ -35,7 +35,7 @@ namespace FenriLia
                     int intInstalled = MyDriverList.FindIndex(MyDriver => String.Equals(MyDriver.pName, strDriverName, StringComparison.OrdinalIgnoreCase));
                     if (intInstalled >= 0)
                     {
-                        MyInstalledLabel[intLoop].Text = Module1.Lib_DriverDateString(MyDriverList[intInstalled].ftDriverDate) + Environment.NewLine +
+                        MyInstalledLabel[intLoop].Text = Module1.Lib_DriverDateString(MyDriverList[intInstalled].ftDriverDate) + "  " +
                                                          Module1.Lib_DriverVersionString(MyDriverList[intInstalled].dwlDriverVersion);
                     }
                     else
@@ -54,7 +54,7 @@ namespace FenriLia
                     {
                         String strPackageDate = new String(MyInfo->szPackageDate);
                         String strPackageVersion = new String(MyInfo->szPackageVersion);
-                        MyPackageLabel[intLoop].Text = strPackageDate + Environment.NewLine + strPackageVersion;
+                        MyPackageLabel[intLoop].Text = strPackageDate + "  " + strPackageVersion;
                         if (intInstalled >= 0)
                         {
                             // The package is newer by its version first, then by its date
