@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -58,7 +57,7 @@ namespace FenriLia
                 }
                 else if (strOption == "/cert=" && strValue != "")
                 {
-                    SilentDriver_CertificateFullPath = Path.GetFullPath(strValue);
+                    SilentDriver_CertificateFullPath = strValue;
                 }
                 else if (strOption == "/addprinter")
                 {
@@ -96,7 +95,7 @@ namespace FenriLia
                     UI_CopyManagedStringToWcharArray(SilentDriver_CertificateFullPath, MyInfo->szCatalogFile);
                     if (SilentDriver_PublishCertificate(MyInfo) == 0)
                     {
-                        Console.Write("   " + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert") + " ... ");
+                        Console.Write("   +" + UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert") + " ");
                         SilentDriver_WriteResult(1);
                     }
                     else
