@@ -156,6 +156,8 @@ namespace FenriLia
             public uint dwSNMPDevIndex;
         }
         public const string g_TCPMonitorStr = "Standard TCP/IP Port";
+        // Port monitor of the USB ports that plug and play creates
+        public const string g_USBMonitorStr = "USB Monitor";
 
         [DllImport("winspool.drv", EntryPoint = "EnumPrinterDriversW", CharSet = CharSet.Unicode, SetLastError = true)]
         public static extern bool EnumPrinterDrivers(string pName, string pEnvironment, int Level, IntPtr pDriverInfo, int cbBuf, out int pcbNeeded, out int pcReturned);
