@@ -103,6 +103,23 @@ namespace FenriLia.Tests
             return File.Exists(MyPath) ? File.ReadAllText(MyPath) : "";
         }
 
+        // The text of a resource key in the form's current language
+        public string Resource(string key)
+        {
+            return Get<System.Resources.ResourceManager[]>("UI_ResourceManager")[Get<int>("UI_SelectedLanguage")].GetString(key);
+        }
+
+        // Posts WM_DEVICECHANGE (537, DBT_DEVICEARRIVAL 7) to the form as Windows does when a device arrives
+        public void PostDeviceChange()
+        {
+            Assembly MyForms = typeof(Form).Assembly;
+            Type MyMsg = MyForms.GetType("System.Windows.Forms.Msg");
+            MethodInfo MyPost = MyForms.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
+                null, new[] { typeof(IntPtr), MyMsg, typeof(IntPtr), typeof(IntPtr) }, null);
+            MyPost.Invoke(null, new object[] { Form.Handle, Enum.ToObject(MyMsg, 537), new IntPtr(7), IntPtr.Zero });
+            Application.DoEvents();
+        }
+
         void CloseMessageBoxes(object sender, EventArgs e)
         {
             foreach (Form MyForm in new List<Form>(Application.OpenForms.Cast()))
