@@ -79,9 +79,10 @@ namespace FenriLia.Tests
         {
             using (FormHost host = Setup.Installed())
             {
+                Setup.UsbPlug(Setup.Driver2);   // there before the Add page opens: not the new one
                 host.Click("Install_NextButton");
                 Assert.True(host.Get<RadioButton>("Add_PnPRadioButton").Checked);
-                host.PostDeviceChange();   // some other device: no new printer
+                host.PostDeviceChange();
                 Assert.False(host.Get<Button>("Add_NextButton").Enabled);
                 Setup.UsbPlug(Setup.Driver1);
                 host.PostDeviceChange();
@@ -90,8 +91,8 @@ namespace FenriLia.Tests
                 host.Click("Add_NextButton");
                 Assert.Equal("StatusTabPage", host.Page);
                 Assert.Equal(Setup.Driver1, host.Get<ComboBox>("Status_Drv1PrinterComboBox").SelectedItem);
-                Assert.Equal("USB001", host.Get<ComboBox>("Status_Drv1PortComboBox").SelectedItem);
-                Assert.Single(host.State("printers.txt").Trim().Split('\n'));   // nothing more added
+                Assert.Equal("USB002", host.Get<ComboBox>("Status_Drv1PortComboBox").SelectedItem);
+                Assert.Equal(2, host.State("printers.txt").Trim().Split('\n').Length);   // nothing more added
             }
         }
 
