@@ -16,19 +16,16 @@ namespace FenriLia.Tests
             return host.Get<ResourceManager[]>("UI_ResourceManager");
         }
 
-        [Fact]
-        public void StartShowsWelcomePageInTheSystemLanguage()
+        // Starts the program as on a system whose UI language is the culture's
+        static void StartIn(string culture, System.Action<FormHost> test)
         {
             CultureInfo MyCulture = Thread.CurrentThread.CurrentUICulture;
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
             try
             {
                 using (FormHost host = new FormHost())
                 {
-                    Assert.Equal("WelcomeTabPage", host.Page);
-                    Assert.Equal(Languages(host)[2].GetString("StrRes_UI_Welcome_Heading1"), host.Text("Welcome_Heading1Label"));
-                    Assert.Equal(Languages(host)[2].GetString("StrRes_FormCaption_idp2100_bdr"), host.Form.Text);
-                    Assert.Equal(10, host.Get<ComboBox>("Lang_LanguageComboBox").Items.Count);
+                    test(host);
                 }
             }
             finally
@@ -38,22 +35,32 @@ namespace FenriLia.Tests
         }
 
         [Fact]
+        public void StartShowsWelcomePageInTheSystemLanguage()
+        {
+            StartIn("de-DE", host =>
+            {
+                Assert.Equal("WelcomeTabPage", host.Page);
+                Assert.Equal(Languages(host)[2].GetString("StrRes_UI_Welcome_Heading1"), host.Text("Welcome_Heading1Label"));
+                Assert.Equal(Languages(host)[2].GetString("StrRes_FormCaption_idp2100_bdr"), host.Form.Text);
+                Assert.Equal(10, host.Get<ComboBox>("Lang_LanguageComboBox").Items.Count);
+            });
+        }
+
+        [Fact]
         public void StartFallsBackToEnglishForAnotherLanguage()
         {
-            CultureInfo MyCulture = Thread.CurrentThread.CurrentUICulture;
-            Thread.CurrentThread.CurrentUICulture = new CultureInfo("pt-BR");
-            try
+            StartIn("pt-BR", host =>
             {
-                using (FormHost host = new FormHost())
-                {
-                    Assert.Equal("English", host.Get<ComboBox>("Lang_LanguageComboBox").SelectedItem);
-                    Assert.Equal(Languages(host)[1].GetString("StrRes_UI_Next"), host.Text("Welcome_NextButton"));
-                }
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentUICulture = MyCulture;
-            }
+                Assert.Equal("English", host.Get<ComboBox>("Lang_LanguageComboBox").SelectedItem);
+                Assert.Equal(Languages(host)[1].GetString("StrRes_UI_Next"), host.Text("Welcome_NextButton"));
+            });
+        }
+
+        [Fact]
+        public void StartTellsTraditionalFromSimplifiedChinese()
+        {
+            StartIn("zh-TW", host => Assert.Equal(8, host.Get<ComboBox>("Lang_LanguageComboBox").SelectedIndex));
+            StartIn("zh-CN", host => Assert.Equal(9, host.Get<ComboBox>("Lang_LanguageComboBox").SelectedIndex));
         }
 
         [Fact]
