@@ -104,6 +104,8 @@ namespace FenriLia.Tests
                     Assert.False(MyHost.Get<Button>("Install_NextButton").Enabled);
                     Assert.True(MyHost.Get<Button>("Install_CancelButton").Visible);
                     Assert.Equal("", MyHost.State("drivers.txt"));
+                    MyHost.Click("Install_CancelButton");
+                    Assert.True(MyHost.Form.IsDisposed || !MyHost.Form.Visible);
                 }
             }
             finally
