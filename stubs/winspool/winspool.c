@@ -1,11 +1,15 @@
 /*
  * Stand-in for Windows' print spooler client library winspool.drv
- * (printers, ports, printer drivers, driver packages, the Standard TCP/IP port monitor's XcvData).
+ * (printers, ports, printer drivers, driver packages, the Standard TCP/IP port monitor's XcvData "AddPort").
  *
  * Built as libwinspool.drv.so:  gcc -shared -fPIC -O2 -o libwinspool.drv.so winspool.c
  * Mono resolves [DllImport("winspool.drv")] to libwinspool.drv.so beside the exe (or on LD_LIBRARY_PATH).
  * It exports exactly the functions Module1 imports, with the Windows x64 layouts on 64-bit Linux
- * (DWORD = uint32_t, pointers 8 bytes, strings UTF-16LE, natural alignment).
+ * (DWORD = uint32_t, pointers 8 bytes, strings UTF-16LE, natural alignment), and only what the program
+ * calls: level 2 of EnumPrintersW, AddPrinterW, GetPrinterW, SetPrinterW and EnumPortsW, level 6 of
+ * EnumPrinterDriversW, the "Windows x64" environment, OpenPrinterW on a printer name or on
+ * ",XcvMonitor Standard TCP/IP Port", and XcvDataW "AddPort". Other levels, environments and names fail
+ * with the Windows error code (ERROR_INVALID_LEVEL, ERROR_INVALID_ENVIRONMENT, ERROR_INVALID_PRINTER_NAME).
  *
  * Errors: a failing BOOL/HANDLE function sets errno to the Windows error code just before it returns
  * (Mono's SetLastError=true reads errno on Linux, so Marshal.GetLastWin32Error() sees it); a successful
@@ -19,7 +23,6 @@
  *   ports.txt      port name <TAB> monitor name <TAB> host address
  *                  (monitor "Standard TCP/IP Port" for TCP/IP ports, "USB Monitor" for USB ports, whose host is empty)
  *   drivers.txt    driver name <TAB> environment <TAB> INF path <TAB> DriverVer date mm/dd/yyyy <TAB> version w.x.y.z
- *                  [<TAB> manufacturer <TAB> provider]   (the last two optional)
  *   DriverStore/<n>/   copies of uploaded driver package folders (n = 1, 2, ...)
  *   .lock          every call (and stubs/bin/usb-plug) holds an exclusive flock(2) on this file while it works
  * Files are rewritten whole (temporary file, then rename).
@@ -53,7 +56,6 @@ typedef void *HANDLE;
 #define FALSE 0
 
 /* Windows error codes */
-#define ERROR_SUCCESS 0
 #define ERROR_FILE_NOT_FOUND 2
 #define ERROR_ACCESS_DENIED 5
 #define ERROR_INVALID_HANDLE 6
@@ -62,9 +64,7 @@ typedef void *HANDLE;
 #define ERROR_NOT_SUPPORTED 50
 #define ERROR_INVALID_PARAMETER 87
 #define ERROR_INSUFFICIENT_BUFFER 122
-#define ERROR_INVALID_NAME 123
 #define ERROR_INVALID_LEVEL 124
-#define ERROR_BUSY 170
 #define ERROR_ALREADY_EXISTS 183
 #define RPC_S_SERVER_UNAVAILABLE 1722
 #define ERROR_UNKNOWN_PORT 1796
@@ -72,13 +72,9 @@ typedef void *HANDLE;
 #define ERROR_INVALID_PRINTER_NAME 1801
 #define ERROR_PRINTER_ALREADY_EXISTS 1802
 #define ERROR_INVALID_ENVIRONMENT 1805
-#define ERROR_PRINTER_DELETED 1905
 #define ERROR_PRINTER_DRIVER_IN_USE 3001
 #define HRESULT_FROM_WIN32(x) ((HRESULT)((x) == 0 ? 0 : (0x80070000u | ((uint32_t)(x) & 0xFFFFu))))
 
-#define PRINTER_ENUM_LOCAL 0x00000002
-#define PRINTER_ATTRIBUTE_LOCAL 0x00000040
-#define PORT_TYPE_WRITE 0x0001
 #define TCP_MONITOR "Standard TCP/IP Port"
 #define XCV_TCP_NAME ",XcvMonitor Standard TCP/IP Port"
 #define NATIVE_ENV "Windows x64"
@@ -103,8 +99,6 @@ typedef struct {
     DWORD Attributes, Priority, DefaultPriority, StartTime, UntilTime, Status, cJobs, AveragePPM;
 } PRINTER_INFO_2W;
 
-typedef struct { WCHAR *pPortName; } PORT_INFO_1W;
-
 typedef struct {
     WCHAR *pPortName, *pMonitorName, *pDescription;
     DWORD fPortType, Reserved;
@@ -127,12 +121,6 @@ typedef struct {
     uint8_t Reserved[540];
     DWORD dwPortNumber, dwSNMPEnabled, dwSNMPDevIndex;
 } PORT_DATA_1;
-
-typedef struct {
-    WCHAR psztPortName[64];
-    uint8_t Reserved[98];
-    DWORD dwVersion, dwReserved;
-} DELETE_PORT_DATA_1;
 
 _Static_assert(sizeof(DRIVER_INFO_6W) == 136, "DRIVER_INFO_6W");
 _Static_assert(offsetof(DRIVER_INFO_6W, ftDriverDate) == 88, "ftDriverDate");
@@ -361,7 +349,7 @@ static int table_save(const state *st, const char *file, const table *t)
 
 enum { P_NAME, P_DRIVER, P_PORT, P_NF };
 enum { O_NAME, O_MONITOR, O_HOST, O_NF };
-enum { D_NAME, D_ENV, D_INF, D_DATE, D_VERSION, D_MFG, D_PROVIDER, D_NF };
+enum { D_NAME, D_ENV, D_INF, D_DATE, D_VERSION, D_NF };
 #define PRINTERS_FILE "printers.txt"
 #define PORTS_FILE "ports.txt"
 #define DRIVERS_FILE "drivers.txt"
@@ -371,14 +359,13 @@ enum { D_NAME, D_ENV, D_INF, D_DATE, D_VERSION, D_MFG, D_PROVIDER, D_NF };
  * ====================================================================== */
 static int server_ok(const WCHAR *pName) { return !pName || !pName[0]; }
 
-/* known environment names; NULL = this machine's */
-static const char *env_name(const char *e)
+/* the program names the environment "Windows x64", this machine's */
+static int env_ok(const WCHAR *pEnvironment)
 {
-    static const char *known[] = { "Windows x64", "Windows NT x86", "Windows IA64", "Windows ARM64", "Windows 4.0", NULL };
-    if (!e || !*e) return NATIVE_ENV;
-    for (int i = 0; known[i]; i++)
-        if (strcasecmp(known[i], e) == 0) return known[i];
-    return NULL;
+    char *e = w2u(pEnvironment);
+    int ok = e && strcasecmp(e, NATIVE_ENV) == 0;
+    free(e);
+    return ok;
 }
 
 /* driver of that name installed for the native environment */
@@ -449,11 +436,10 @@ static WCHAR *pack(packer *pk, const char *s)
 /* ======================================================================
  * Handles: heap objects kept in a list so that stale or foreign handles are recognised
  * ====================================================================== */
-enum { H_PRINTER = 1, H_XCV_TCP = 2, H_SERVER = 3 };
+enum { H_PRINTER = 1, H_XCV_TCP = 2 };
 typedef struct handle {
     uint32_t magic;
     int kind;
-    int deleted;      /* DeletePrinter was called through it */
     char *name;       /* printer name (UTF-8), updated on rename */
     struct handle *next;
 } handle;
@@ -649,43 +635,18 @@ static const char *inf_value(const inf_file *inf, const char *section, const cha
     return NULL;
 }
 
-/* token with quotes removed and %strkey% replaced from [Strings]; malloc'd */
-static char *inf_subst(const inf_file *inf, const char *s)
+/* token with quotes removed; malloc'd */
+static char *unquote(const char *s)
 {
-    size_t cap = strlen(s) * 2 + 64, n = 0;
-    char *out = malloc(cap);
+    char *out = malloc(strlen(s) + 1), *o = out;
     if (!out) return NULL;
-    for (const char *p = s; *p;) {
-        const char *add = NULL;
-        size_t addlen = 0;
-        char one;
-        if (*p == '"') { p++; continue; }
-        if (*p == '%') {
-            const char *end = strchr(p + 1, '%');
-            if (end == p + 1) { one = '%'; add = &one; addlen = 1; p += 2; }
-            else if (end) {
-                char key[256];
-                snprintf(key, sizeof key, "%.*s", (int)(end - p - 1), p + 1);
-                const char *v = inf_value(inf, "Strings", key);
-                if (v) { add = v; addlen = strlen(v); }
-                else { add = p; addlen = (size_t)(end - p + 1); }
-                p = end + 1;
-            } else { add = p; addlen = 1; p++; }
-        } else { add = p; addlen = 1; p++; }
-        if (n + addlen + 1 > cap) {
-            cap = (n + addlen + 1) * 2;
-            char *no = realloc(out, cap);
-            if (!no) { free(out); return NULL; }
-            out = no;
-        }
-        for (size_t i = 0; i < addlen; i++) if (add[i] != '"') out[n++] = add[i];
-    }
-    out[n] = 0;
+    for (; *s; s++) if (*s != '"') *o++ = *s;
+    *o = 0;
     return out;
 }
 
 /* the model sections the [Manufacturer] section names: "Models" and "Models.<decoration>" for each decoration */
-static int is_models_section(const inf_file *inf, const char *section, char **mfg_out)
+static int is_models_section(const inf_file *inf, const char *section)
 {
     for (int i = 0; i < inf->n; i++) {
         if (strcasecmp(inf->e[i].section, "Manufacturer") != 0) continue;
@@ -705,26 +666,20 @@ static int is_models_section(const inf_file *inf, const char *section, char **mf
             }
         }
         free(v);
-        if (match) {
-            if (mfg_out) *mfg_out = inf_subst(inf, inf->e[i].key[0] ? inf->e[i].key : inf->e[i].value);
-            return 1;
-        }
+        if (match) return 1;
     }
     return 0;
 }
 
-/* is model a model of the INF's manufacturer sections? mfg gets its manufacturer (malloc'd) */
-static int inf_has_model(const inf_file *inf, const char *model, char **mfg)
+/* is model a model of the INF's manufacturer sections? */
+static int inf_has_model(const inf_file *inf, const char *model)
 {
     for (int i = 0; i < inf->n; i++) {
-        if (!inf->e[i].key[0]) continue;
-        char *m = NULL;
-        if (!is_models_section(inf, inf->e[i].section, &m)) continue;
-        char *name = inf_subst(inf, inf->e[i].key);
+        if (!inf->e[i].key[0] || !is_models_section(inf, inf->e[i].section)) continue;
+        char *name = unquote(inf->e[i].key);
         int hit = name && strcasecmp(name, model) == 0;
         free(name);
-        if (hit) { *mfg = m; return 1; }
-        free(m);
+        if (hit) return 1;
     }
     return 0;
 }
@@ -740,11 +695,7 @@ EXPORT BOOL EnumPrinterDriversW(WCHAR *pName, WCHAR *pEnvironment, DWORD Level, 
     if (!pcbNeeded || !pcReturned) return ret_bool(ERROR_INVALID_PARAMETER);
     if (!server_ok(pName)) return ret_bool(RPC_S_SERVER_UNAVAILABLE);
     if (Level != 6) return ret_bool(ERROR_INVALID_LEVEL);
-    char *env = w2u(pEnvironment);
-    int all = !env || strcasecmp(env, "all") == 0;
-    const char *want = all ? NULL : env_name(env);
-    free(env);
-    if (!all && !want) return ret_bool(ERROR_INVALID_ENVIRONMENT);
+    if (!env_ok(pEnvironment)) return ret_bool(ERROR_INVALID_ENVIRONMENT);
 
     state st;
     int err = state_open(&st);
@@ -756,11 +707,9 @@ EXPORT BOOL EnumPrinterDriversW(WCHAR *pName, WCHAR *pEnvironment, DWORD Level, 
     size_t count = 0, need = 0;
     for (int i = 0; i < drv.n; i++) {
         char **r = drv.rows[i];
-        if (want && strcasecmp(r[D_ENV], want) != 0) continue;
+        if (strcasecmp(r[D_ENV], NATIVE_ENV) != 0) continue;
         count++;
         need += sizeof(DRIVER_INFO_6W) + wbytes(r[D_NAME]) + wbytes(r[D_ENV]) + wbytes(r[D_INF]);
-        if (r[D_MFG][0]) need += wbytes(r[D_MFG]);
-        if (r[D_PROVIDER][0]) need += wbytes(r[D_PROVIDER]);
     }
     if (count == 0) { table_free(&drv); return ret_bool(0); }
     if (need > 0x7FFFFFFF) { table_free(&drv); return ret_bool(ERROR_NOT_ENOUGH_MEMORY); }
@@ -773,16 +722,13 @@ EXPORT BOOL EnumPrinterDriversW(WCHAR *pName, WCHAR *pEnvironment, DWORD Level, 
     size_t k = 0;
     for (int i = 0; i < drv.n; i++) {
         char **r = drv.rows[i];
-        if (want && strcasecmp(r[D_ENV], want) != 0) continue;
+        if (strcasecmp(r[D_ENV], NATIVE_ENV) != 0) continue;
         DRIVER_INFO_6W *d = &out[k++];
-        d->cVersion = 3;
         d->pName = pack(&pk, r[D_NAME]);
         d->pEnvironment = pack(&pk, r[D_ENV]);
         d->pDriverPath = pack(&pk, r[D_INF]);
         d->ftDriverDate = date_to_filetime(r[D_DATE]);
         d->dwlDriverVersion = version_to_u64(r[D_VERSION]);
-        if (r[D_MFG][0]) d->pszMfgName = pack(&pk, r[D_MFG]);
-        if (r[D_PROVIDER][0]) d->pszProvider = pack(&pk, r[D_PROVIDER]);
     }
     *pcReturned = (DWORD)count;
     table_free(&drv);
@@ -860,10 +806,7 @@ EXPORT HRESULT UploadPrinterDriverPackageW(WCHAR *pszServer, WCHAR *pszInfPath, 
     (void)dwFlags; (void)hwnd;
     if (!server_ok(pszServer)) return ret_hr(RPC_S_SERVER_UNAVAILABLE);
     if (!pszInfPath || !pcchDestInfPath) return ret_hr(ERROR_INVALID_PARAMETER);
-    char *envu = w2u(pszEnvironment);
-    const char *env = env_name(envu);
-    free(envu);
-    if (!env) return ret_hr(ERROR_INVALID_ENVIRONMENT);
+    if (!env_ok(pszEnvironment)) return ret_hr(ERROR_INVALID_ENVIRONMENT);
 
     char *inf = w2u(pszInfPath);
     char *real = inf ? realpath(inf, NULL) : NULL;
@@ -880,7 +823,6 @@ EXPORT HRESULT UploadPrinterDriverPackageW(WCHAR *pszServer, WCHAR *pszInfPath, 
     const char *srcdir = real[0] ? real : "/";
     const char *base = slash + 1;
     const char *cat = inf_value(&f, "Version", "CatalogFile");
-    if (!cat) cat = inf_value(&f, "Version", "CatalogFile.NTamd64");
     if (cat && *cat) {
         char cp[4096];
         snprintf(cp, sizeof cp, "%s/%s", srcdir, cat);
@@ -922,10 +864,7 @@ EXPORT HRESULT InstallPrinterDriverFromPackageW(WCHAR *pszServer, WCHAR *pszInfP
     (void)dwFlags;
     if (!server_ok(pszServer)) return ret_hr(RPC_S_SERVER_UNAVAILABLE);
     if (!pszInfPath || !pszDriverName || !pszDriverName[0]) return ret_hr(ERROR_INVALID_PARAMETER);
-    char *envu = w2u(pszEnvironment);
-    const char *env = env_name(envu);
-    free(envu);
-    if (!env) return ret_hr(ERROR_INVALID_ENVIRONMENT);
+    if (!env_ok(pszEnvironment)) return ret_hr(ERROR_INVALID_ENVIRONMENT);
 
     char *infu = w2u(pszInfPath);
     char *real = infu ? realpath(infu, NULL) : NULL;
@@ -936,8 +875,7 @@ EXPORT HRESULT InstallPrinterDriverFromPackageW(WCHAR *pszServer, WCHAR *pszInfP
     if (err) { free(real); return ret_hr(err); }
 
     char *model = w2u(pszDriverName);
-    char *mfg = NULL;
-    if (!field_ok(model) || !inf_has_model(&f, model, &mfg)) {
+    if (!field_ok(model) || !inf_has_model(&f, model)) {
         free(model); inf_free(&f); free(real);
         return ret_hr(ERROR_UNKNOWN_PRINTER_DRIVER);
     }
@@ -947,7 +885,7 @@ EXPORT HRESULT InstallPrinterDriverFromPackageW(WCHAR *pszServer, WCHAR *pszInfP
     unsigned m, d, y, v[4];
     int ok = 0;
     if (dv) {
-        char *c = inf_subst(&f, dv);
+        char *c = unquote(dv);
         if (c) {
             char *comma = strchr(c, ',');
             if (comma) *comma = 0;
@@ -962,27 +900,20 @@ EXPORT HRESULT InstallPrinterDriverFromPackageW(WCHAR *pszServer, WCHAR *pszInfP
             free(c);
         }
     }
-    char *provider = NULL;
-    const char *pv = inf_value(&f, "Version", "Provider");
-    if (pv) provider = inf_subst(&f, pv);
     inf_free(&f);
     if (!ok || !field_ok(real)) {
-        free(model); free(mfg); free(provider); free(real);
+        free(model); free(real);
         return ret_hr(ERROR_INVALID_DATA);
     }
-    if (mfg && !field_ok(mfg)) { free(mfg); mfg = NULL; }
-    if (provider && !field_ok(provider)) { free(provider); provider = NULL; }
 
     state st;
     err = state_open(&st);
     if (!err) {
         table drv;
         table_load(&st, DRIVERS_FILE, D_NF, &drv);
-        const char *rec[D_NF] = { model, env, real, date, version, mfg ? mfg : "", provider ? provider : "" };
-        int i;
-        for (i = 0; i < drv.n; i++)
-            if (strcasecmp(drv.rows[i][D_NAME], model) == 0 && strcasecmp(drv.rows[i][D_ENV], env) == 0) break;
-        if (i < drv.n) {
+        const char *rec[D_NF] = { model, NATIVE_ENV, real, date, version };
+        int i = find_driver(&drv, model);
+        if (i >= 0) {
             for (int k = 0; k < D_NF; k++) table_set(&drv, i, k, rec[k]);
         } else {
             table_add(&drv, rec);
@@ -991,7 +922,7 @@ EXPORT HRESULT InstallPrinterDriverFromPackageW(WCHAR *pszServer, WCHAR *pszInfP
         table_free(&drv);
         state_close(&st);
     }
-    free(model); free(mfg); free(provider); free(real);
+    free(model); free(real);
     return ret_hr(err);
 }
 
@@ -1001,10 +932,7 @@ EXPORT BOOL DeletePrinterDriverExW(WCHAR *pName, WCHAR *pEnvironment, WCHAR *pDr
     (void)dwDeleteFlag; (void)dwVersionFlag;
     if (!server_ok(pName)) return ret_bool(RPC_S_SERVER_UNAVAILABLE);
     if (!pDriverName || !pDriverName[0]) return ret_bool(ERROR_INVALID_PARAMETER);
-    char *envu = w2u(pEnvironment);
-    const char *env = env_name(envu);
-    free(envu);
-    if (!env) return ret_bool(ERROR_INVALID_ENVIRONMENT);
+    if (!env_ok(pEnvironment)) return ret_bool(ERROR_INVALID_ENVIRONMENT);
     char *name = w2u(pDriverName);
     if (!name) return ret_bool(ERROR_NOT_ENOUGH_MEMORY);
 
@@ -1014,12 +942,10 @@ EXPORT BOOL DeletePrinterDriverExW(WCHAR *pName, WCHAR *pEnvironment, WCHAR *pDr
     table drv, prn;
     table_load(&st, DRIVERS_FILE, D_NF, &drv);
     table_load(&st, PRINTERS_FILE, P_NF, &prn);
-    int i;
-    for (i = 0; i < drv.n; i++)
-        if (strcasecmp(drv.rows[i][D_NAME], name) == 0 && strcasecmp(drv.rows[i][D_ENV], env) == 0) break;
-    if (i == drv.n) {
+    int i = find_driver(&drv, name);
+    if (i < 0) {
         err = ERROR_UNKNOWN_PRINTER_DRIVER;
-    } else if (strcasecmp(env, NATIVE_ENV) == 0 && table_find(&prn, P_DRIVER, name) >= 0) {
+    } else if (table_find(&prn, P_DRIVER, name) >= 0) {
         err = ERROR_PRINTER_DRIVER_IN_USE;
     } else {
         table_del(&drv, i);
@@ -1045,18 +971,17 @@ static void printer_info2_fill(PRINTER_INFO_2W *p, packer *pk, char **r)
     p->pPrinterName = pack(pk, r[P_NAME]);
     p->pPortName = pack(pk, r[P_PORT]);
     p->pDriverName = pack(pk, r[P_DRIVER]);
-    p->Attributes = PRINTER_ATTRIBUTE_LOCAL;
 }
 
 EXPORT BOOL EnumPrintersW(DWORD Flags, WCHAR *Name, DWORD Level, uint8_t *pPrinterEnum, DWORD cbBuf, DWORD *pcbNeeded,
                           DWORD *pcReturned)
 {
+    (void)Flags; /* PRINTER_ENUM_LOCAL: the local printers are all there are */
     if (pcbNeeded) *pcbNeeded = 0;
     if (pcReturned) *pcReturned = 0;
     if (!pcbNeeded || !pcReturned) return ret_bool(ERROR_INVALID_PARAMETER);
     if (!server_ok(Name)) return ret_bool(RPC_S_SERVER_UNAVAILABLE);
     if (Level != 2) return ret_bool(ERROR_INVALID_LEVEL);
-    if (!(Flags & PRINTER_ENUM_LOCAL)) return ret_bool(0); /* no connections, no network */
 
     state st;
     int err = state_open(&st);
@@ -1132,15 +1057,8 @@ EXPORT HANDLE AddPrinterW(WCHAR *pName, DWORD Level, PRINTER_INFO_2W *pPrinter)
 EXPORT BOOL OpenPrinterW(WCHAR *pPrinterName, HANDLE *phPrinter, PRINTER_DEFAULTSW *pDefault)
 {
     (void)pDefault;
-    if (!phPrinter) return ret_bool(ERROR_INVALID_PARAMETER);
+    if (!phPrinter || !pPrinterName) return ret_bool(ERROR_INVALID_PARAMETER);
     *phPrinter = NULL;
-    if (!pPrinterName || !pPrinterName[0]) {
-        /* the local print server */
-        handle *h = handle_new(H_SERVER, "");
-        if (!h) return ret_bool(ERROR_NOT_ENOUGH_MEMORY);
-        *phPrinter = h;
-        return ret_bool(0);
-    }
     char *name = w2u(pPrinterName);
     if (!name) return ret_bool(ERROR_NOT_ENOUGH_MEMORY);
     handle *h = NULL;
@@ -1181,7 +1099,6 @@ static int printer_of_handle(HANDLE hPrinter, state *st, table *prn, int *index,
 {
     handle *h = handle_get(hPrinter);
     if (!h || h->kind != H_PRINTER) return ERROR_INVALID_HANDLE;
-    if (h->deleted) return ERROR_PRINTER_DELETED;
     *name = handle_name(h);
     if (!*name) return ERROR_NOT_ENOUGH_MEMORY;
     int err = state_open(st);
@@ -1210,10 +1127,6 @@ EXPORT BOOL DeletePrinter(HANDLE hPrinter)
     err = table_save(&st, PRINTERS_FILE, &prn);
     table_free(&prn);
     state_close(&st);
-    if (!err) {
-        handle *h = handle_get(hPrinter);
-        if (h) h->deleted = 1;
-    }
     free(name);
     return ret_bool(err);
 }
@@ -1222,8 +1135,6 @@ EXPORT BOOL GetPrinterW(HANDLE hPrinter, DWORD Level, uint8_t *pPrinter, DWORD c
 {
     if (pcbNeeded) *pcbNeeded = 0;
     if (!pcbNeeded) return ret_bool(ERROR_INVALID_PARAMETER);
-    handle *hh = handle_get(hPrinter);
-    if (!hh || hh->kind != H_PRINTER) return ret_bool(ERROR_INVALID_HANDLE);
     if (Level != 2) return ret_bool(ERROR_INVALID_LEVEL);
     state st;
     table prn;
@@ -1245,13 +1156,7 @@ EXPORT BOOL GetPrinterW(HANDLE hPrinter, DWORD Level, uint8_t *pPrinter, DWORD c
 
 EXPORT BOOL SetPrinterW(HANDLE hPrinter, DWORD Level, PRINTER_INFO_2W *pPrinter, DWORD Command)
 {
-    handle *hh = handle_get(hPrinter);
-    if (!hh || hh->kind != H_PRINTER) return ret_bool(ERROR_INVALID_HANDLE);
-    if (Level == 0) {
-        /* pause / resume / purge: nothing is queued here */
-        if (Command >= 1 && Command <= 4) return ret_bool(0);
-        return ret_bool(ERROR_INVALID_PARAMETER);
-    }
+    (void)Command; /* 0 with level 2: the structure's settings are applied */
     if (Level != 2) return ret_bool(ERROR_INVALID_LEVEL);
     if (!pPrinter) return ret_bool(ERROR_INVALID_PARAMETER);
     char *newname = w2u(pPrinter->pPrinterName);
@@ -1309,20 +1214,13 @@ EXPORT BOOL PrinterProperties(void *hWnd, HANDLE hPrinter)
 /* ======================================================================
  * Ports
  * ====================================================================== */
-static const char *port_description(const char *monitor)
-{
-    if (strcasecmp(monitor, "USB Monitor") == 0) return "Virtual printer port for USB";
-    if (strcasecmp(monitor, "Local Port") == 0) return "Local Port";
-    return monitor;
-}
-
 EXPORT BOOL EnumPortsW(WCHAR *pName, DWORD Level, uint8_t *pPortInfo, DWORD cbBuf, DWORD *pcbNeeded, DWORD *pcReturned)
 {
     if (pcbNeeded) *pcbNeeded = 0;
     if (pcReturned) *pcReturned = 0;
     if (!pcbNeeded || !pcReturned) return ret_bool(ERROR_INVALID_PARAMETER);
     if (!server_ok(pName)) return ret_bool(RPC_S_SERVER_UNAVAILABLE);
-    if (Level != 1 && Level != 2) return ret_bool(ERROR_INVALID_LEVEL);
+    if (Level != 2) return ret_bool(ERROR_INVALID_LEVEL);
     state st;
     int err = state_open(&st);
     if (err) return ret_bool(err);
@@ -1330,35 +1228,24 @@ EXPORT BOOL EnumPortsW(WCHAR *pName, DWORD Level, uint8_t *pPortInfo, DWORD cbBu
     table_load(&st, PORTS_FILE, O_NF, &ports);
     state_close(&st);
     if (ports.n == 0) { table_free(&ports); return ret_bool(0); }
-    size_t ssize = Level == 1 ? sizeof(PORT_INFO_1W) : sizeof(PORT_INFO_2W);
     size_t need = 0;
-    for (int i = 0; i < ports.n; i++) {
-        char **r = ports.rows[i];
-        need += ssize + wbytes(r[O_NAME]);
-        if (Level == 2) need += wbytes(r[O_MONITOR]) + wbytes(port_description(r[O_MONITOR]));
-    }
+    for (int i = 0; i < ports.n; i++)
+        need += sizeof(PORT_INFO_2W) + wbytes(ports.rows[i][O_NAME]) + wbytes(ports.rows[i][O_MONITOR]);
     *pcbNeeded = (DWORD)need;
     if (!pPortInfo || cbBuf < need) { table_free(&ports); return ret_bool(ERROR_INSUFFICIENT_BUFFER); }
     memset(pPortInfo, 0, need);
-    packer pk = { (char *)pPortInfo, ports.n * ssize };
+    packer pk = { (char *)pPortInfo, ports.n * sizeof(PORT_INFO_2W) };
     for (int i = 0; i < ports.n; i++) {
-        char **r = ports.rows[i];
-        if (Level == 1) {
-            ((PORT_INFO_1W *)pPortInfo)[i].pPortName = pack(&pk, r[O_NAME]);
-        } else {
-            PORT_INFO_2W *p = &((PORT_INFO_2W *)pPortInfo)[i];
-            p->pPortName = pack(&pk, r[O_NAME]);
-            p->pMonitorName = pack(&pk, r[O_MONITOR]);
-            p->pDescription = pack(&pk, port_description(r[O_MONITOR]));
-            p->fPortType = PORT_TYPE_WRITE;
-        }
+        PORT_INFO_2W *p = &((PORT_INFO_2W *)pPortInfo)[i];
+        p->pPortName = pack(&pk, ports.rows[i][O_NAME]);
+        p->pMonitorName = pack(&pk, ports.rows[i][O_MONITOR]);
     }
     *pcReturned = (DWORD)ports.n;
     table_free(&ports);
     return ret_bool(0);
 }
 
-/* Standard TCP/IP port monitor: "AddPort" (PORT_DATA_1) and "DeletePort" (DELETE_PORT_DATA_1);
+/* Standard TCP/IP port monitor: "AddPort" (PORT_DATA_1);
    the result of the operation goes to *pdwStatus, the return value tells whether the call was made */
 EXPORT BOOL XcvDataW(HANDLE hXcv, WCHAR *pszDataName, uint8_t *pInputData, DWORD cbInputData, uint8_t *pOutputData,
                      DWORD cbOutputData, DWORD *pcbOutputNeeded, DWORD *pdwStatus)
@@ -1395,29 +1282,6 @@ EXPORT BOOL XcvDataW(HANDLE hXcv, WCHAR *pszDataName, uint8_t *pInputData, DWORD
             }
             free(name);
             free(host);
-        }
-    } else if (op && strcmp(op, "DeletePort") == 0) {
-        if (!pInputData || cbInputData < 128) status = ERROR_INVALID_PARAMETER;
-        else {
-            char *name = w2u_n(((const DELETE_PORT_DATA_1 *)pInputData)->psztPortName, 64);
-            state st;
-            status = empty(name) ? ERROR_INVALID_PARAMETER : state_open(&st);
-            if (!status) {
-                table ports, prn;
-                table_load(&st, PORTS_FILE, O_NF, &ports);
-                table_load(&st, PRINTERS_FILE, P_NF, &prn);
-                int i = table_find(&ports, O_NAME, name);
-                if (i < 0 || strcasecmp(ports.rows[i][O_MONITOR], TCP_MONITOR) != 0) status = ERROR_UNKNOWN_PORT;
-                else if (table_find(&prn, P_PORT, name) >= 0) status = ERROR_BUSY;
-                else {
-                    table_del(&ports, i);
-                    status = table_save(&st, PORTS_FILE, &ports);
-                }
-                table_free(&ports);
-                table_free(&prn);
-                state_close(&st);
-            }
-            free(name);
         }
     } else {
         status = ERROR_NOT_SUPPORTED;
