@@ -86,6 +86,27 @@ namespace FenriLia.Tests
         }
 
         [Fact]
+        public void AdminRefreshBackAndClose()
+        {
+            using (FormHost host = AdminPage(1))
+            {
+                Setup.UsbPlug(Setup.Driver1);
+                host.Click("Adv_RefreshButton");
+                Assert.Equal(3, Items(host, "Adv_PrinterPagePrinterListBox").Length);
+
+                // Back checks the drivers again (J2): both are installed at the package versions
+                host.Click("Adv_BackButton");
+                Assert.Equal("SelectionTabPage", host.Page);
+                Assert.Equal(host.Text("Select_Driver2PackageVerLabel"), host.Text("Select_Driver2InstalledVersLabel"));
+                Assert.True(host.Get<Button>("Select_NextButton").Enabled);
+
+                host.Click("AdminMenuButton");
+                host.Click("Adv_CloseButton");
+                Assert.Equal("WelcomeTabPage", host.Page);
+            }
+        }
+
+        [Fact]
         public void AdminRefusesNoSelectionAndBadNames()
         {
             using (FormHost host = AdminPage(0))
