@@ -687,22 +687,39 @@ static int inf_has_model(const inf_file *inf, const char *model)
 /* ======================================================================
  * EnumPrinterDriversW
  * ====================================================================== */
-EXPORT BOOL EnumPrinterDriversW(WCHAR *pName, WCHAR *pEnvironment, DWORD Level, uint8_t *pDriverInfo, DWORD cbBuf,
-                                DWORD *pcbNeeded, DWORD *pcReturned)
+/* The common start of the Enum* calls: outputs zeroed, arguments and level checked, the state's table loaded */
+static int enum_load(const WCHAR *pName, DWORD Level, DWORD level_served, DWORD *pcbNeeded, DWORD *pcReturned,
+                     const char *file, int nf, table *t)
 {
     if (pcbNeeded) *pcbNeeded = 0;
     if (pcReturned) *pcReturned = 0;
-    if (!pcbNeeded || !pcReturned) return ret_bool(ERROR_INVALID_PARAMETER);
-    if (!server_ok(pName)) return ret_bool(RPC_S_SERVER_UNAVAILABLE);
-    if (Level != 6) return ret_bool(ERROR_INVALID_LEVEL);
-    if (!env_ok(pEnvironment)) return ret_bool(ERROR_INVALID_ENVIRONMENT);
-
+    if (!pcbNeeded || !pcReturned) return ERROR_INVALID_PARAMETER;
+    if (!server_ok(pName)) return RPC_S_SERVER_UNAVAILABLE;
+    if (Level != level_served) return ERROR_INVALID_LEVEL;
     state st;
     int err = state_open(&st);
-    if (err) return ret_bool(err);
-    table drv;
-    table_load(&st, DRIVERS_FILE, D_NF, &drv);
+    if (err) return err;
+    table_load(&st, file, nf, t);
     state_close(&st);
+    return 0;
+}
+
+/* The caller's buffer must hold need bytes (*pcbNeeded tells how many); it is cleared for the packing */
+static int buffer_fit(table *t, size_t need, uint8_t *buf, DWORD cbBuf, DWORD *pcbNeeded)
+{
+    *pcbNeeded = (DWORD)need;
+    if (!buf || cbBuf < need) { table_free(t); return ERROR_INSUFFICIENT_BUFFER; }
+    memset(buf, 0, need);
+    return 0;
+}
+
+EXPORT BOOL EnumPrinterDriversW(WCHAR *pName, WCHAR *pEnvironment, DWORD Level, uint8_t *pDriverInfo, DWORD cbBuf,
+                                DWORD *pcbNeeded, DWORD *pcReturned)
+{
+    table drv;
+    int err = enum_load(pName, Level, 6, pcbNeeded, pcReturned, DRIVERS_FILE, D_NF, &drv);
+    if (err) return ret_bool(err);
+    if (!env_ok(pEnvironment)) { table_free(&drv); return ret_bool(ERROR_INVALID_ENVIRONMENT); }
 
     size_t count = 0, need = 0;
     for (int i = 0; i < drv.n; i++) {
@@ -713,10 +730,7 @@ EXPORT BOOL EnumPrinterDriversW(WCHAR *pName, WCHAR *pEnvironment, DWORD Level, 
     }
     if (count == 0) { table_free(&drv); return ret_bool(0); }
     if (need > 0x7FFFFFFF) { table_free(&drv); return ret_bool(ERROR_NOT_ENOUGH_MEMORY); }
-    *pcbNeeded = (DWORD)need;
-    if (!pDriverInfo || cbBuf < need) { table_free(&drv); return ret_bool(ERROR_INSUFFICIENT_BUFFER); }
-
-    memset(pDriverInfo, 0, need);
+    if ((err = buffer_fit(&drv, need, pDriverInfo, cbBuf, pcbNeeded)) != 0) return ret_bool(err);
     packer pk = { (char *)pDriverInfo, count * sizeof(DRIVER_INFO_6W) };
     DRIVER_INFO_6W *out = (DRIVER_INFO_6W *)pDriverInfo;
     size_t k = 0;
@@ -977,25 +991,14 @@ EXPORT BOOL EnumPrintersW(DWORD Flags, WCHAR *Name, DWORD Level, uint8_t *pPrint
                           DWORD *pcReturned)
 {
     (void)Flags; /* PRINTER_ENUM_LOCAL: the local printers are all there are */
-    if (pcbNeeded) *pcbNeeded = 0;
-    if (pcReturned) *pcReturned = 0;
-    if (!pcbNeeded || !pcReturned) return ret_bool(ERROR_INVALID_PARAMETER);
-    if (!server_ok(Name)) return ret_bool(RPC_S_SERVER_UNAVAILABLE);
-    if (Level != 2) return ret_bool(ERROR_INVALID_LEVEL);
-
-    state st;
-    int err = state_open(&st);
-    if (err) return ret_bool(err);
     table prn;
-    table_load(&st, PRINTERS_FILE, P_NF, &prn);
-    state_close(&st);
+    int err = enum_load(Name, Level, 2, pcbNeeded, pcReturned, PRINTERS_FILE, P_NF, &prn);
+    if (err) return ret_bool(err);
 
     size_t need = 0;
     for (int i = 0; i < prn.n; i++) need += printer_info2_bytes(prn.rows[i]);
     if (prn.n == 0) { table_free(&prn); return ret_bool(0); }
-    *pcbNeeded = (DWORD)need;
-    if (!pPrinterEnum || cbBuf < need) { table_free(&prn); return ret_bool(ERROR_INSUFFICIENT_BUFFER); }
-    memset(pPrinterEnum, 0, need);
+    if ((err = buffer_fit(&prn, need, pPrinterEnum, cbBuf, pcbNeeded)) != 0) return ret_bool(err);
     packer pk = { (char *)pPrinterEnum, prn.n * sizeof(PRINTER_INFO_2W) };
     for (int i = 0; i < prn.n; i++) printer_info2_fill(&((PRINTER_INFO_2W *)pPrinterEnum)[i], &pk, prn.rows[i]);
     *pcReturned = (DWORD)prn.n;
@@ -1145,9 +1148,7 @@ EXPORT BOOL GetPrinterW(HANDLE hPrinter, DWORD Level, uint8_t *pPrinter, DWORD c
     state_close(&st);
     free(name);
     size_t need = printer_info2_bytes(prn.rows[i]);
-    *pcbNeeded = (DWORD)need;
-    if (!pPrinter || cbBuf < need) { table_free(&prn); return ret_bool(ERROR_INSUFFICIENT_BUFFER); }
-    memset(pPrinter, 0, need);
+    if ((err = buffer_fit(&prn, need, pPrinter, cbBuf, pcbNeeded)) != 0) return ret_bool(err);
     packer pk = { (char *)pPrinter, sizeof(PRINTER_INFO_2W) };
     printer_info2_fill((PRINTER_INFO_2W *)pPrinter, &pk, prn.rows[i]);
     table_free(&prn);
@@ -1216,24 +1217,14 @@ EXPORT BOOL PrinterProperties(void *hWnd, HANDLE hPrinter)
  * ====================================================================== */
 EXPORT BOOL EnumPortsW(WCHAR *pName, DWORD Level, uint8_t *pPortInfo, DWORD cbBuf, DWORD *pcbNeeded, DWORD *pcReturned)
 {
-    if (pcbNeeded) *pcbNeeded = 0;
-    if (pcReturned) *pcReturned = 0;
-    if (!pcbNeeded || !pcReturned) return ret_bool(ERROR_INVALID_PARAMETER);
-    if (!server_ok(pName)) return ret_bool(RPC_S_SERVER_UNAVAILABLE);
-    if (Level != 2) return ret_bool(ERROR_INVALID_LEVEL);
-    state st;
-    int err = state_open(&st);
-    if (err) return ret_bool(err);
     table ports;
-    table_load(&st, PORTS_FILE, O_NF, &ports);
-    state_close(&st);
+    int err = enum_load(pName, Level, 2, pcbNeeded, pcReturned, PORTS_FILE, O_NF, &ports);
+    if (err) return ret_bool(err);
     if (ports.n == 0) { table_free(&ports); return ret_bool(0); }
     size_t need = 0;
     for (int i = 0; i < ports.n; i++)
         need += sizeof(PORT_INFO_2W) + wbytes(ports.rows[i][O_NAME]) + wbytes(ports.rows[i][O_MONITOR]);
-    *pcbNeeded = (DWORD)need;
-    if (!pPortInfo || cbBuf < need) { table_free(&ports); return ret_bool(ERROR_INSUFFICIENT_BUFFER); }
-    memset(pPortInfo, 0, need);
+    if ((err = buffer_fit(&ports, need, pPortInfo, cbBuf, pcbNeeded)) != 0) return ret_bool(err);
     packer pk = { (char *)pPortInfo, ports.n * sizeof(PORT_INFO_2W) };
     for (int i = 0; i < ports.n; i++) {
         PORT_INFO_2W *p = &((PORT_INFO_2W *)pPortInfo)[i];
