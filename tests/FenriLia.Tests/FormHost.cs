@@ -109,15 +109,30 @@ namespace FenriLia.Tests
             return Get<System.Resources.ResourceManager[]>("UI_ResourceManager")[Get<int>("UI_SelectedLanguage")].GetString(key);
         }
 
-        // Posts WM_DEVICECHANGE (537, DBT_DEVICEARRIVAL 7) to the form as Windows does when a device arrives
-        public void PostDeviceChange()
+        // Pumps the form's messages until plug and play's WM_DEVICECHANGE (537) has come and been handled (at most 10 s)
+        public void WaitForDeviceChange()
         {
-            Assembly MyForms = typeof(Form).Assembly;
-            Type MyMsg = MyForms.GetType("System.Windows.Forms.Msg");
-            MethodInfo MyPost = MyForms.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public,
-                null, new[] { typeof(IntPtr), MyMsg, typeof(IntPtr), typeof(IntPtr) }, null);
-            MyPost.Invoke(null, new object[] { Form.Handle, Enum.ToObject(MyMsg, 537), new IntPtr(7), IntPtr.Zero });
-            Application.DoEvents();
+            DeviceChangeFilter MyFilter = new DeviceChangeFilter();
+            Application.AddMessageFilter(MyFilter);
+            DateTime MyEnd = DateTime.Now.AddSeconds(10);
+            while (!MyFilter.Arrived && DateTime.Now < MyEnd)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            Application.RemoveMessageFilter(MyFilter);
+            Xunit.Assert.True(MyFilter.Arrived, "WM_DEVICECHANGE came");
+        }
+
+        sealed class DeviceChangeFilter : IMessageFilter
+        {
+            public bool Arrived;
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                Arrived |= m.Msg == 537;
+                return false;
+            }
         }
 
         void CloseMessageBoxes(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
@@ -26,10 +27,21 @@ namespace FenriLia.Tests
             return host;
         }
 
-        // A USB printer plugged in: plug and play's port and queue (stand-in)
+        // A USB printer plugged in: plug and play's port, queue and WM_DEVICECHANGE to the windows (stand-in)
         public static void UsbPlug(string driver)
         {
-            ProcessStartInfo MyStart = new ProcessStartInfo("usb-plug", "\"" + driver + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            Run("usb-plug", "\"" + driver + "\"");
+        }
+
+        // Another USB device (no printer) plugged in: plug and play's WM_DEVICECHANGE alone (stand-in)
+        public static void UsbDeviceArrives()
+        {
+            Run(Path.Combine(FormHost.ProgramDir, "devicechange"), "");
+        }
+
+        static void Run(string file, string arguments)
+        {
+            ProcessStartInfo MyStart = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
             using (Process MyProcess = Process.Start(MyStart))
             {
                 MyProcess.StandardOutput.ReadToEnd();
@@ -80,12 +92,14 @@ namespace FenriLia.Tests
             using (FormHost host = Setup.Installed())
             {
                 Setup.UsbPlug(Setup.Driver2);   // there before the Add page opens: not the new one
+                host.WaitForDeviceChange();
                 host.Click("Install_NextButton");
                 Assert.True(host.Get<RadioButton>("Add_PnPRadioButton").Checked);
-                host.PostDeviceChange();
+                Setup.UsbDeviceArrives();
+                host.WaitForDeviceChange();
                 Assert.False(host.Get<Button>("Add_NextButton").Enabled);
                 Setup.UsbPlug(Setup.Driver1);
-                host.PostDeviceChange();
+                host.WaitForDeviceChange();
                 Assert.True(host.Get<Button>("Add_NextButton").Enabled);
 
                 host.Click("Add_NextButton");
@@ -104,7 +118,7 @@ namespace FenriLia.Tests
                 Setup.UsbPlug(Setup.Driver2);
                 host.Click("Install_NextButton");
                 Setup.UsbPlug(Setup.Driver1);
-                host.PostDeviceChange();
+                host.WaitForDeviceChange();
                 host.Click("Add_NextButton");
                 Assert.Equal("StatusTabPage", host.Page);
                 Assert.Equal("05/10/2024 / 3.1.0.2", host.Text("Status_Driver1VerLabel"));
