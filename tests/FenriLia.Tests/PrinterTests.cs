@@ -116,6 +116,7 @@ namespace FenriLia.Tests
             using (FormHost host = Setup.Installed())
             {
                 Setup.UsbPlug(Setup.Driver2);
+                host.WaitForDeviceChange();
                 host.Click("Install_NextButton");
                 Setup.UsbPlug(Setup.Driver1);
                 host.WaitForDeviceChange();
