@@ -390,7 +390,7 @@ namespace FenriLia
             this.Adv_MenuListBox.Name = "Adv_MenuListBox";
             this.Adv_MenuListBox.Size = new System.Drawing.Size(164, 470);
             this.Adv_MenuListBox.TabIndex = 0;
-            this.Adv_MenuListBox.Click += new System.EventHandler(this.Adv_MenuListBox_SelectedIndexChanged);
+            this.Adv_MenuListBox.SelectedIndexChanged += new System.EventHandler(this.Adv_MenuListBox_SelectedIndexChanged);
             //
             // label1
             //
