@@ -68,7 +68,6 @@ namespace FenriLia
         public const int SERVER_ACCESS_ADMINISTER = 0x00000001;
         public const int PRINTER_ALL_ACCESS = 0x000F000C;
         public const int DPD_DELETE_UNUSED_FILES = 0x00000001;
-        public const int ERROR_INSUFFICIENT_BUFFER = 122;
 
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         public struct DRIVER_INFO_6
