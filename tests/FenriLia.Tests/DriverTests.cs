@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
@@ -90,10 +89,10 @@ namespace FenriLia.Tests
             File.Move(MyCab, MyCab + ".away");
             try
             {
-                Run("cabextract", "-q -d \"" + MyWorkDir + "\" \"" + MyCab + ".away\"");
+                Setup.Run("cabextract", "-q -d \"" + MyWorkDir + "\" \"" + MyCab + ".away\"");
                 string MyInf = Directory.GetFiles(MyWorkDir, "*.inf")[0];
                 File.WriteAllText(MyInf, File.ReadAllText(MyInf).Replace("\"ZENDANEX IDP2103\"", "\"ZENDANEX IDP2199\""));
-                Run("gcab", "-c -n \"" + MyCab + "\" " + string.Join(" ", Array.ConvertAll(Directory.GetFiles(MyWorkDir), MyFile => "\"" + MyFile + "\"")));
+                Setup.Run("gcab", "-c -n \"" + MyCab + "\" " + string.Join(" ", Array.ConvertAll(Directory.GetFiles(MyWorkDir), MyFile => "\"" + MyFile + "\"")));
                 using (FormHost MyHost = new FormHost())
                 {
                     MyHost.Click("Welcome_NextButton");
@@ -113,15 +112,6 @@ namespace FenriLia.Tests
                 File.Delete(MyCab);
                 File.Move(MyCab + ".away", MyCab);
                 Directory.Delete(MyWorkDir, true);
-            }
-        }
-
-        static void Run(string file, string arguments)
-        {
-            using (Process MyProcess = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false }))
-            {
-                MyProcess.WaitForExit();
-                Assert.Equal(0, MyProcess.ExitCode);
             }
         }
     }

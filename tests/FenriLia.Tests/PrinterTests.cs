@@ -39,7 +39,8 @@ namespace FenriLia.Tests
             Run(Path.Combine(FormHost.ProgramDir, "devicechange"), "");
         }
 
-        static void Run(string file, string arguments)
+        // Runs a program to its end; it must exit 0
+        public static void Run(string file, string arguments)
         {
             ProcessStartInfo MyStart = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
             using (Process MyProcess = Process.Start(MyStart))
