@@ -191,7 +191,7 @@ namespace FenriLia
             {
                 MyErrorCode = Marshal.GetLastWin32Error();
             }
-            Module1.Lib_RESTHandle();
+            Module1.Lib_ResetHandle();
             return MyErrorCode;
         }
 

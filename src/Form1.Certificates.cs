@@ -522,7 +522,7 @@ namespace FenriLia
         //
         private void UI_TestFunction()
         {
-            Module1.Lib_RESTHandle();
+            Module1.Lib_ResetHandle();
         }
 
         //

@@ -58,10 +58,10 @@ namespace FenriLia
             return (MyIndex >= 0) ? MyIndex : 1;
         }
 
-        // Cleanup of the form: el() holds it
+        // Cleanup of the form: UI_ReleaseFormResources holds it
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { el(); }
+            if (disposing) { UI_ReleaseFormResources(); }
             base.Dispose(disposing);
         }
 

@@ -205,7 +205,7 @@ namespace FenriLia
             {
                 intError = intStatus;
             }
-            Module1.Lib_RESTHandle();
+            Module1.Lib_ResetHandle();
             return intError;
         }
 

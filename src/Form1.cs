@@ -322,7 +322,7 @@ namespace FenriLia
         }
 
         // 終了処理は個別におこなうのでWindowsフォーム生成コードは上書き禁止！！
-        private void el()
+        private void UI_ReleaseFormResources()
         {
             // Cleanup lives in this method so that regenerated designer code cannot overwrite it.
             // The components container is only assigned when the designer adds container-owned

@@ -33,8 +33,8 @@ namespace FenriLia
             System.Threading.Thread.Sleep(param_Milliseconds);
         }
 
-        //  Lib_RESTHandle: closes the printer handle still held and resets it
-        public static void Lib_RESTHandle()
+        //  Lib_ResetHandle: closes the printer handle still held and resets it
+        public static void Lib_ResetHandle()
         {
             if (g_hPrinter != IntPtr.Zero)
             {
@@ -253,10 +253,10 @@ namespace FenriLia
             return Lib_Enumerate<PORT_INFO_2>((IntPtr b, int s, out int n, out int r) => EnumPorts(null, 2, b, s, out n, out r));
         }
 
-        //  Opens a printer (or ",XcvMonitor ..." for a port monitor) into g_hPrinter; Lib_RESTHandle closes it
+        //  Opens a printer (or ",XcvMonitor ..." for a port monitor) into g_hPrinter; Lib_ResetHandle closes it
         public static bool Lib_OpenPrinter(string param_PrinterName, int param_DesiredAccess)
         {
-            Lib_RESTHandle();
+            Lib_ResetHandle();
             PRINTER_DEFAULTS MyDefaults = new PRINTER_DEFAULTS();
             MyDefaults.DesiredAccess = param_DesiredAccess;
             return OpenPrinter(param_PrinterName, out g_hPrinter, ref MyDefaults);
