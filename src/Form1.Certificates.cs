@@ -29,7 +29,7 @@ namespace FenriLia
         //
         private unsafe int UI_InstallCertificate(void *param_pDriverPackageInstallInfo)
         {
-            int intError = 0;
+            int intResult = 0;
             int intCertificatesAdded = 0;
             int intLoop;
             X509Certificate2 objCertificate;
@@ -38,8 +38,8 @@ namespace FenriLia
             X509Store objStoreCA = null;
             X509Store objStoreAuthorityRoot = null;
             X509Store objStoreTrustedPublisher = null;
-            int intSoftwarePublisherFound = 0;
-            int intAdded = 0;
+            int intInstallMessageShown = 0;
+            int intPublisherInstalled = 0;
 
             try
             {
@@ -75,7 +75,7 @@ namespace FenriLia
                     intLoopCount = intCertificateCount - 1;
 
                     //  Initialize variables
-                    intError = 0;
+                    intResult = 0;
                     intCertificatesAdded = 0;
 
                     //  Open trusted certificate store
@@ -136,12 +136,12 @@ namespace FenriLia
                                         if (objStoreRoot.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false)
                                         {
                                             //  Indicate to user that bdr2 driver will install certificates
-                                            if (intSoftwarePublisherFound == 0)
+                                            if (intInstallMessageShown == 0)
                                             {
                                                 InstallStatusLabel.Text = InstallStatusLabel.Text + Environment.NewLine + 
                                                                                                     "   +" + 
                                                                                                     UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert");
-                                                intSoftwarePublisherFound = 1;
+                                                intInstallMessageShown = 1;
                                                 // DoEvents lets the label repaint while this method
                                                 // keeps the UI thread busy.
                                                 Application.DoEvents();
@@ -181,12 +181,12 @@ namespace FenriLia
                                         if (objStoreAuthorityRoot.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false)
                                         {
                                             //  Indicate to user that bdr2 driver will install certificates
-                                            if (intSoftwarePublisherFound == 0)
+                                            if (intInstallMessageShown == 0)
                                             {
                                                 InstallStatusLabel.Text = InstallStatusLabel.Text + Environment.NewLine + 
                                                                                                     "   +" + 
                                                                                                     UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert");
-                                                intSoftwarePublisherFound = 1;
+                                                intInstallMessageShown = 1;
                                                 Application.DoEvents();
                                             }
 
@@ -219,12 +219,12 @@ namespace FenriLia
                                     if (objStoreCA.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false)
                                     {
                                         //  Indicate to user that bdr2 driver will install certificates
-                                        if (intSoftwarePublisherFound == 0)
+                                        if (intInstallMessageShown == 0)
                                         {
                                             InstallStatusLabel.Text = InstallStatusLabel.Text + Environment.NewLine + 
                                                                                                 "   +" + 
                                                                                                 UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert");
-                                            intSoftwarePublisherFound = 1;
+                                            intInstallMessageShown = 1;
                                             Application.DoEvents();
                                         }
 
@@ -254,12 +254,12 @@ namespace FenriLia
                             if ((Module1.g_SilentInstall != 0) && (objStoreTrustedPublisher.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false))
                             {
                                 //  Indicate to user that bdr2 driver will install certificates
-                                if (intSoftwarePublisherFound == 0)
+                                if (intInstallMessageShown == 0)
                                 {
                                     InstallStatusLabel.Text = InstallStatusLabel.Text + Environment.NewLine + 
                                                                                         "   +" + 
                                                                                         UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert");
-                                    intSoftwarePublisherFound = 1;
+                                    intInstallMessageShown = 1;
                                     Application.DoEvents();
                                 }
 
@@ -278,7 +278,7 @@ namespace FenriLia
                             // This is why the success tests compare against Count - 1.
                             if (objStoreTrustedPublisher.Certificates.Contains(objCertificateChain[intLoop].Certificate) == true)
                             {
-                                intAdded = 1;
+                                intPublisherInstalled = 1;
                             }
                         }
                     }
@@ -293,25 +293,25 @@ namespace FenriLia
                         // Silent success needs every certificate except one to be present, plus
                         // the publisher flag. For a 3-element chain, root and intermediate make 2,
                         // which equals 3 - 1.
-                        if ((intCertificatesAdded == intCertificateCount - 1) && (intAdded != 0))
+                        if ((intCertificatesAdded == intCertificateCount - 1) && (intPublisherInstalled != 0))
                         {
-                            intError = 1;
+                            intResult = 1;
                         }
                         else
                         {
-                            intError = 0;
+                            intResult = 0;
                         }
                     }
                     else
                     {
                         // Window mode ignores the publisher flag. Only the CA certificates have to
                         // reach Count - 1.
-                        intError = (intCertificatesAdded == (intCertificateCount - 1)) ? 1 : 0;
+                        intResult = (intCertificatesAdded == (intCertificateCount - 1)) ? 1 : 0;
                     }
                 }
                 // 1 means the required certificates are present. 0 means a missing catalog, an
                 // incomplete chain or an error.
-                return intError;
+                return intResult;
             }
             catch (Exception ex)
             {
@@ -324,9 +324,9 @@ namespace FenriLia
                 MessageBox.Show(ex.Message, AppWindowCaptionLabel.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Any exception is shown to the user and reported as 0, the same as an incomplete
                 // install.
-                intError = 0;
+                intResult = 0;
             }
-            return intError;
+            return intResult;
         }
 
         //
@@ -512,7 +512,7 @@ namespace FenriLia
         }
 
         //
-        //  Function:   UI_TestFunction
+        //  Function:   UI_ResetPrinterHandle
         //
         //  Parameters:
         //
@@ -520,7 +520,7 @@ namespace FenriLia
         //
         //  Description:
         //
-        private void UI_TestFunction()
+        private void UI_ResetPrinterHandle()
         {
             Module1.Lib_ResetHandle();
         }
@@ -566,7 +566,7 @@ namespace FenriLia
                     X509Chain objCertificateBuilder = new X509Chain(true);
                     // The chain is built the same way as for installing, so the status list lines
                     // up with what UI_InstallCertificate would add.
-                    bool TrustedChain = objCertificateBuilder.Build(objCertificate);
+                    objCertificateBuilder.Build(objCertificate);
                     objCertificateChain = objCertificateBuilder.ChainElements;
                     intCertificateCount = objCertificateChain.Count;
                     intLoopCount = intCertificateCount - 1;
@@ -787,7 +787,7 @@ namespace FenriLia
         //
         public unsafe int SilentDriver_PublishCertificate(void *param_pDriverPackageInstallInfo)
         {
-            int intError = 0;
+            int intResult = 0;
             int intCertificatesAdded = 0;
             int intLoop;
             X509Certificate2 objCertificate;
@@ -796,8 +796,8 @@ namespace FenriLia
             X509Store objStoreCA = null;
             X509Store objStoreAuthorityRoot = null;
             X509Store objStoreTrustedPublisher = null;
-            int intSoftwarePublisherFound = 0;
-            int intAdded = 0;
+            int intInstallMessageShown = 0;
+            int intPublisherInstalled = 0;
 
             try
             {
@@ -824,7 +824,7 @@ namespace FenriLia
                     intLoopCount = intCertificateCount - 1;
 
                     //  Initialize variables
-                    intError = 0;
+                    intResult = 0;
                     intCertificatesAdded = 0;
 
                     //  Open trusted certificate store
@@ -879,11 +879,11 @@ namespace FenriLia
                                         if (objStoreRoot.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false)
                                         {
                                             //  Indicate to user
-                                            if (intSoftwarePublisherFound == 0)
+                                            if (intInstallMessageShown == 0)
                                             {
                                                 Console.WriteLine("\n" + "   +" +
                                                                   UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert"));
-                                                intSoftwarePublisherFound = 1;
+                                                intInstallMessageShown = 1;
                                                 Application.DoEvents();
                                             }
 
@@ -915,11 +915,11 @@ namespace FenriLia
                                         if (objStoreAuthorityRoot.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false)
                                         {
                                             //  Indicate to user
-                                            if (intSoftwarePublisherFound == 0)
+                                            if (intInstallMessageShown == 0)
                                             {
                                                 Console.WriteLine("\n" + "   +" +
                                                                   UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert"));
-                                                intSoftwarePublisherFound = 1;
+                                                intInstallMessageShown = 1;
                                                 Application.DoEvents();
                                             }
 
@@ -948,11 +948,11 @@ namespace FenriLia
                                     if (objStoreCA.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false)
                                     {
                                         //  Indicate to user that bdr2 driver will install certificates
-                                        if (intSoftwarePublisherFound == 0)
+                                        if (intInstallMessageShown == 0)
                                         {
                                             Console.WriteLine("\n" + "   +" + 
                                                               UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert"));
-                                            intSoftwarePublisherFound = 1;
+                                            intInstallMessageShown = 1;
                                             Application.DoEvents();
                                         }
 
@@ -978,11 +978,11 @@ namespace FenriLia
                             if ((Module1.g_SilentInstall != 0) && (objStoreTrustedPublisher.Certificates.Contains(objCertificateChain[intLoop].Certificate) == false))
                             {
                                 //  Indicate to user
-                                if (intSoftwarePublisherFound == 0)
+                                if (intInstallMessageShown == 0)
                                 {
                                     Console.WriteLine("\n" + "   +" + 
                                                       UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_InstallingCert"));
-                                    intSoftwarePublisherFound = 1;
+                                    intInstallMessageShown = 1;
                                     Application.DoEvents();
                                 }
 
@@ -999,7 +999,7 @@ namespace FenriLia
                             // below relies on that.
                             if (objStoreTrustedPublisher.Certificates.Contains(objCertificateChain[intLoop].Certificate) == true)
                             {
-                                intAdded = 1;
+                                intPublisherInstalled = 1;
                             }
                         }
                     }
@@ -1013,22 +1013,22 @@ namespace FenriLia
                     {
                         // Success needs Count - 1 CA certificates present plus the publisher flag.
                         // This applies when g_SilentInstall is non-zero.
-                        if ((intCertificatesAdded == intCertificateCount - 1) && (intAdded != 0))
+                        if ((intCertificatesAdded == intCertificateCount - 1) && (intPublisherInstalled != 0))
                         {
-                            intError = 1;
+                            intResult = 1;
                         }
                         else
                         {
-                            intError = 0;
+                            intResult = 0;
                         }
                     }
                     else
                     {
                         // When g_SilentInstall is zero, only the CA count matters.
-                        intError = (intCertificatesAdded == (intCertificateCount - 1)) ? 1 : 0;
+                        intResult = (intCertificatesAdded == (intCertificateCount - 1)) ? 1 : 0;
                     }
                 }
-                return intError;
+                return intResult;
             }
             catch (Exception ex)
             {
@@ -1039,9 +1039,9 @@ namespace FenriLia
                 // The error goes to the console instead of a message box, and the method returns
                 // 0.
                 Console.WriteLine("\n************ " + "ERROR: **********\n" + ex.Message);
-                intError = 0;
+                intResult = 0;
             }
-            return intError;
+            return intResult;
         }
 
         //
