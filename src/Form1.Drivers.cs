@@ -32,18 +32,18 @@ namespace FenriLia
                 for (int intLoop = 0; intLoop < 2; intLoop++)
                 {
                     String strDriverName = Module1.g_DriverNameStr[intLoop];
-                    int intInstalled = MyDriverList.FindIndex(MyDriver => String.Equals(MyDriver.pName, strDriverName, StringComparison.OrdinalIgnoreCase));
-                    if (intInstalled >= 0)
+                    int intInstalledIndex = MyDriverList.FindIndex(MyDriver => String.Equals(MyDriver.pName, strDriverName, StringComparison.OrdinalIgnoreCase));
+                    if (intInstalledIndex >= 0)
                     {
-                        MyInstalledLabel[intLoop].Text = Module1.Lib_DriverDateString(MyDriverList[intInstalled].ftDriverDate) + "  " +
-                                                         Module1.Lib_DriverVersionString(MyDriverList[intInstalled].dwlDriverVersion);
+                        MyInstalledLabel[intLoop].Text = Module1.Lib_DriverDateString(MyDriverList[intInstalledIndex].ftDriverDate) + "  " +
+                                                         Module1.Lib_DriverVersionString(MyDriverList[intInstalledIndex].dwlDriverVersion);
                     }
                     else
                     {
                         MyInstalledLabel[intLoop].Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_NotInstalled");
                     }
                     // A missing driver is always offered for install
-                    MyUpdateCheckBox[intLoop].Checked = (intInstalled < 0);
+                    MyUpdateCheckBox[intLoop].Checked = (intInstalledIndex < 0);
 
                     if (UI_UnpackDriverPackage(intLoop, strDriverName, MyInfo) == 0)
                     {
@@ -55,14 +55,14 @@ namespace FenriLia
                         String strPackageDate = new String(MyInfo->szPackageDate);
                         String strPackageVersion = new String(MyInfo->szPackageVersion);
                         MyPackageLabel[intLoop].Text = strPackageDate + "  " + strPackageVersion;
-                        if (intInstalled >= 0)
+                        if (intInstalledIndex >= 0)
                         {
                             // The package is newer by its version first, then by its date
                             Version MyPackageVersion = new Version(strPackageVersion);
-                            Version MyInstalledVersion = new Version(Module1.Lib_DriverVersionString(MyDriverList[intInstalled].dwlDriverVersion));
+                            Version MyInstalledVersion = new Version(Module1.Lib_DriverVersionString(MyDriverList[intInstalledIndex].dwlDriverVersion));
                             DateTime MyPackageDate = DateTime.ParseExact(strPackageDate, "MM/dd/yyyy", CultureInfo.InvariantCulture);
                             MyUpdateCheckBox[intLoop].Checked = (MyPackageVersion > MyInstalledVersion) ||
-                                                                ((MyPackageVersion == MyInstalledVersion) && (MyPackageDate > DateTime.FromFileTimeUtc(MyDriverList[intInstalled].ftDriverDate)));
+                                                                ((MyPackageVersion == MyInstalledVersion) && (MyPackageDate > DateTime.FromFileTimeUtc(MyDriverList[intInstalledIndex].ftDriverDate)));
                         }
                         // Both packages are signed by the same chain: Driver 1's catalog tells the certificates
                         if (intLoop == 0)

@@ -216,8 +216,7 @@ namespace FenriLia
                 // Generate port list every time this radio button is selected
                 UI_GeneratePortList("TCP");
                 // Retrieve the local IP address of the host system
-                String TempIPAddrStr = UI_GetLocalIPAddressAndSubnetMask(false);
-                String[] MyTempIPAddrStrArray = TempIPAddrStr.Split('.');
+                String[] MyTempIPAddrStrArray = UI_GetLocalIPAddressAndSubnetMask(false).Split('.');
                 // Populate the IP address section in GUI using the local IP 
                 IPTextBox1.Text = MyTempIPAddrStrArray[0];
                 IPTextBox2.Text = MyTempIPAddrStrArray[1];
@@ -265,7 +264,6 @@ namespace FenriLia
             MouseOffsetX = e.X - MouseStartLocation.X;
             MouseOffsetY = e.Y - MouseStartLocation.Y;
 
-            Screen PrimaryScreen = Screen.PrimaryScreen;
             // The form moves only while the button is held. The mouse-down handler sets the flag
             // and the mouse-up handler clears it.
             if (FormMoveActivated == true)
@@ -370,7 +368,7 @@ namespace FenriLia
                 Add_NextButton.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Next");
                 Status_CaptionLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Status_Caption1");
                 Status_InfoLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Status_Info");
-                Status_TableDriverNameLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_TableDriverName"); ;
+                Status_TableDriverNameLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_TableDriverName");
                 Status_TableVersionLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_TableInstalledVer");
                 Status_TablePrinterLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Status_TablePrinter");
                 Status_TablePortLabel.Text = UI_ResourceManager[UI_SelectedLanguage].GetString("StrRes_UI_Status_TablePort");
