@@ -33,7 +33,7 @@ namespace FenriLia.Tests
         }
 
         [Fact]
-        public void J7_DriverPageListsAndDeletesDriver()
+        public void DriverPageListsAndDeletesDriver()
         {
             using (FormHost host = AdminPage(0))
             {
@@ -53,7 +53,7 @@ namespace FenriLia.Tests
         }
 
         [Fact]
-        public void J8_PrinterPageRenameConfigureAddDelete()
+        public void PrinterPageRenameConfigureAddDelete()
         {
             using (FormHost host = AdminPage(1))
             {
@@ -94,7 +94,7 @@ namespace FenriLia.Tests
                 host.Click("Adv_RefreshButton");
                 Assert.Equal(3, Items(host, "Adv_PrinterPagePrinterListBox").Length);
 
-                // Back checks the drivers again (J2): both are installed at the package versions
+                // Back checks the drivers again: both are installed at the package versions
                 host.Click("Adv_BackButton");
                 Assert.Equal("SelectionTabPage", host.Page);
                 Assert.Equal(host.Text("Select_Driver2PackageVerLabel"), host.Text("Select_Driver2InstalledVersLabel"));

@@ -6,12 +6,12 @@ using Xunit;
 
 namespace FenriLia.Tests
 {
-    // J2 (Welcome > Next: check drivers) and J3 (Select > Next: install), with their error paths
+    // Checking the drivers (Welcome > Next) and installing them (Select > Next), with their error paths
     public class DriverTests
     {
         static readonly string UnpackDir = Path.Combine(Path.GetTempPath(), "KD_DriverCab_Temp");
 
-        // J2 then J3 then J2 again: check, install both with the certificates, check again
+        // Check the drivers, install both with the certificates, check again
         [Fact]
         public void CheckInstallAndCheckAgain()
         {
@@ -25,8 +25,7 @@ namespace FenriLia.Tests
                 Assert.Contains("05/10/2024", MyHost.Text("Select_Driver1PackageVerLabel"));
                 Assert.True(MyHost.Get<CheckBox>("Select_Driver1UpdateCheckBox").Checked);
                 Assert.True(MyHost.Get<CheckBox>("Select_Driver2UpdateCheckBox").Checked);
-                string MyCertInfo = MyHost.Text("Select_CertificateInfoTextBox");
-                Assert.Matches("^Root CA: .* \\(not installed\\)\r?\nIntermediate CA: .* \\(installed\\)\r?\nPublisher: .* \\(not installed\\)", MyCertInfo);
+                Assert.Matches("^Root CA: .* \\(not installed\\)\r?\nIntermediate CA: .* \\(installed\\)\r?\nPublisher: .* \\(not installed\\)", MyHost.Text("Select_CertificateInfoTextBox"));
                 Assert.True(MyHost.Get<Button>("Select_NextButton").Enabled);
                 Assert.Equal("Select the drivers to install or update", MyHost.Text("Select_CaptionLabel"));
 
@@ -58,7 +57,7 @@ namespace FenriLia.Tests
             }
         }
 
-        // J2 without a package: only Cancel is enabled
+        // Driver check without a package: only Cancel is enabled
         [Fact]
         public void MissingPackageLeavesOnlyCancel()
         {
@@ -80,7 +79,7 @@ namespace FenriLia.Tests
             }
         }
 
-        // J3 with a package whose INF lacks the model: status 3, Next disabled, Close shown
+        // Install from a package whose INF lacks the model: status 3, Next disabled, Cancel shown
         [Fact]
         public void PackageWithoutModelFails()
         {

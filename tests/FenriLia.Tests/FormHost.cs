@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Security.Cryptography.X509Certificates;
@@ -137,7 +138,7 @@ namespace FenriLia.Tests
 
         void CloseMessageBoxes(object sender, EventArgs e)
         {
-            foreach (Form MyForm in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form MyForm in new List<Form>(Application.OpenForms.Cast<Form>()))
             {
                 if (MyForm != Form && MyForm.GetType().Name.Contains("MessageBox"))
                 {
@@ -196,14 +197,6 @@ namespace FenriLia.Tests
             MessageBoxCloser.Dispose();
             RemoveSampleCertificates();
             Directory.Delete(StateDir, true);
-        }
-    }
-
-    static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form MyForm in forms) yield return MyForm;
         }
     }
 }

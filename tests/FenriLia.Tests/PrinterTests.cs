@@ -55,7 +55,7 @@ namespace FenriLia.Tests
     public class PrinterTests
     {
         [Fact]
-        public void J4_NetworkPrinterOnNewTcpPort()
+        public void NetworkPrinterOnNewTcpPort()
         {
             using (FormHost host = Setup.Installed())
             {
@@ -88,7 +88,7 @@ namespace FenriLia.Tests
         }
 
         [Fact]
-        public void J5_UsbPrinterFromPlugAndPlay()
+        public void UsbPrinterFromPlugAndPlay()
         {
             using (FormHost host = Setup.Installed())
             {
@@ -112,7 +112,7 @@ namespace FenriLia.Tests
         }
 
         [Fact]
-        public void J6_StatusPageRefreshAddClose()
+        public void StatusPageRefreshAddClose()
         {
             using (FormHost host = Setup.Installed())
             {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace FenriLia.Tests
 {
-    // J11: FenriLia.exe started with arguments, as a child process against the host's spooler state
+    // Silent install: FenriLia.exe started with arguments, as a child process against the host's spooler state
     public class SilentTests
     {
         // Runs the program with the arguments (a newline on stdin for any key wait); returns the exit code

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FenriLia.Tests
 {
-    // J1 start, J9 language, J10 about, J12 window
+    // Start-up language, the Language and About pages, and the window (caption drag, menu buttons, Cancel)
     public class WindowTests
     {
         static ResourceManager[] Languages(FormHost host)
