@@ -41,36 +41,36 @@ subjectKeyIdentifier = hash
 authorityKeyIdentifier = keyid:always
 CNF
 
-q() { "$@" > log.txt 2>&1 || { cat log.txt >&2; echo "failed: $*" >&2; exit 1; }; }
+quietly() { "$@" > log.txt 2>&1 || { cat log.txt >&2; echo "failed: $*" >&2; exit 1; }; }
 O="/O=ZENDANEX Sample"  # DN order O, CN: shown as "CN=..., O=ZENDANEX Sample"
 # root CA (self-signed)
-q openssl req -x509 -config ca.cnf -extensions v3_root -newkey rsa:2048 -nodes -sha256 -days 3650 \
+quietly openssl req -x509 -config ca.cnf -extensions v3_root -newkey rsa:2048 -nodes -sha256 -days 3650 \
     -keyout root.key -out root.pem -subj "$O/CN=ZENDANEX Sample Root CA" -set_serial 0x1001
 # intermediate CA signed by the root
-q openssl req -new -config ca.cnf -newkey rsa:2048 -nodes -keyout inter.key -out inter.csr \
+quietly openssl req -new -config ca.cnf -newkey rsa:2048 -nodes -keyout inter.key -out inter.csr \
     -subj "$O/CN=ZENDANEX Sample Intermediate CA"
-q openssl x509 -req -in inter.csr -CA root.pem -CAkey root.key -set_serial 0x2001 -days 3650 -sha256 \
+quietly openssl x509 -req -in inter.csr -CA root.pem -CAkey root.key -set_serial 0x2001 -days 3650 -sha256 \
     -extfile ca.cnf -extensions v3_intermediate -out inter.pem
 # code-signing leaf signed by the intermediate
-q openssl req -new -config ca.cnf -newkey rsa:2048 -nodes -keyout leaf.key -out leaf.csr \
+quietly openssl req -new -config ca.cnf -newkey rsa:2048 -nodes -keyout leaf.key -out leaf.csr \
     -subj "$O/CN=ZENDANEX Sample Publisher"
-q openssl x509 -req -in leaf.csr -CA inter.pem -CAkey inter.key -set_serial 0x3001 -days 1825 -sha256 \
+quietly openssl x509 -req -in leaf.csr -CA inter.pem -CAkey inter.key -set_serial 0x3001 -days 1825 -sha256 \
     -extfile ca.cnf -extensions v3_leaf -out leaf.pem
-q openssl verify -CAfile root.pem -untrusted inter.pem leaf.pem
+quietly openssl verify -CAfile root.pem -untrusted inter.pem leaf.pem
 
 # a tiny PE file to carry the signature
 echo 'class Catalog { static void Main() { } }' > catalog.cs
-q mcs -nologo -out:catalog.exe catalog.cs
+quietly mcs -nologo -out:catalog.exe catalog.cs
 
 pack() { # <package folder> <inf> <catalog name> <cab name>
     local pkg="$tmp/pkg-$1"
     mkdir -p "$pkg"
     cp -- "$here/$1/$2" "$pkg/"
-    q osslsigncode sign -certs leaf.pem -key leaf.key -ac inter.pem -h sha256 \
+    quietly osslsigncode sign -certs leaf.pem -key leaf.key -ac inter.pem -h sha256 \
         -n "ZENDANEX sample driver package" -in catalog.exe -out "$pkg/$3"
-    q osslsigncode verify -CAfile root.pem -in "$pkg/$3"
+    quietly osslsigncode verify -CAfile root.pem -in "$pkg/$3"
     rm -f -- "$out/$4"
-    (cd "$pkg" && q gcab -c -z "$out/$4" "$2" "$3")
+    (cd "$pkg" && quietly gcab -c -z "$out/$4" "$2" "$3")
 }
 pack IDP2100_BDR ZENDANEX_BDR.inf zdx_bdr.cat IDP2100_BDR.cab
 pack IDP2100 ZENDANEX.inf zdx.cat IDP2100.cab

@@ -462,7 +462,7 @@ static handle *handle_new(int kind, const char *name)
     return h;
 }
 
-/* the live handle h points at, or NULL */
+/* the live handle p points at, or NULL */
 static handle *handle_get(HANDLE p)
 {
     handle *found = NULL;
@@ -1097,7 +1097,7 @@ EXPORT BOOL ClosePrinter(HANDLE hPrinter)
     return ret_bool(0);
 }
 
-/* printer handle h → the row index of its printer in prn (loaded here); returns a Windows error code */
+/* printer handle hPrinter → the row index of its printer in prn (loaded here); returns a Windows error code */
 static int printer_of_handle(HANDLE hPrinter, state *st, table *prn, int *index, char **name)
 {
     handle *h = handle_get(hPrinter);
